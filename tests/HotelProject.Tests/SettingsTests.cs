@@ -1,0 +1,17 @@
+using HotelProject.Properties;
+using Xunit;
+
+namespace HotelProject.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads()
+        {
+            Assert.Same(Settings.Default, Settings.Default);
+            Assert.True(Settings.Default.IsSynchronized);
+            Settings.Default.Save();
+            Settings.Default.Reload();
+        }
+    }
+}
